@@ -1,0 +1,9 @@
+namespace Google2u
+{
+	public sealed partial class LocalizationData
+	{
+		public enum rowIds
+		{
+		};
+	}
+}
