@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-internal static class Program
+internal static partial class Program
 {
     private static void Main()
     {
@@ -26,6 +26,7 @@ internal static class Program
         ImageFromIndex();
         BossDoorArms();
         ButtonPrompts();
+        DialogueScene();
     }
 
     private static void Subtitles()
@@ -114,6 +115,13 @@ internal static class Program
         Frames(1);
     }
 
+    private static void Tap(InputActionTagIndex action)
+    {
+        Device.Press((int)action);
+        Frames(1);
+        Device.Release((int)action);
+    }
+
     private static GameObject Inactive(string name)
     {
         GameObject gameObject = new GameObject(name);
@@ -128,7 +136,7 @@ internal static class Program
         return child.GetComponent<T>() ?? child.AddComponent<T>();
     }
 
-    private static T Fill<T>(T target, params object[] namesAndValues) where T : Object
+    private static T Fill<T>(T target, params object[] namesAndValues) where T : class
     {
         for (int i = 0; i < namesAndValues.Length; i += 2)
             Host.SetField(target, (string)namesAndValues[i], namesAndValues[i + 1]);

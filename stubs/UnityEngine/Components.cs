@@ -145,6 +145,7 @@ namespace UnityEngine
         {
             ContractResolver = new SerializedFieldResolver(),
             ObjectCreationHandling = ObjectCreationHandling.Replace,
+            ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor,
         };
 
         /// <summary>
@@ -163,6 +164,11 @@ namespace UnityEngine
             JsonConvert.PopulateObject(File.ReadAllText(file), asset, s_settings);
             s_loaded[path] = asset;
             return asset;
+        }
+
+        internal static object Convert(object value, Type type)
+        {
+            return JsonConvert.DeserializeObject(JsonConvert.SerializeObject(value), type, s_settings);
         }
 
         private class SerializedFieldResolver : DefaultContractResolver
