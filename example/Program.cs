@@ -20,6 +20,8 @@ internal static partial class Program
         Device.Bind(ControllerType.Joystick, (int)InputActionTagIndex.Confirm, 10);
         Device.Bind(ControllerType.Keyboard, (int)InputActionTagIndex.Cancel, 4);
         Device.Bind(ControllerType.Joystick, (int)InputActionTagIndex.Cancel, 11);
+        Device.Bind(ControllerType.Keyboard, (int)InputActionTagIndex.DPadLeft, 5);
+        Device.Bind(ControllerType.Keyboard, (int)InputActionTagIndex.DPadRight, 6);
         new GameObject("Game").AddComponent<DragonGame>();
 
         Subtitles();
@@ -27,6 +29,7 @@ internal static partial class Program
         BossDoorArms();
         ButtonPrompts();
         DialogueScene();
+        Menus();
     }
 
     private static void Subtitles()

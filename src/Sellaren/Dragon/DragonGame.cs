@@ -1,3 +1,5 @@
+using System;
+
 namespace Sellaren.Dragon
 {
     /// <summary>
@@ -15,6 +17,19 @@ namespace Sellaren.Dragon
             GlobalAccessor.InputManager = inputManager;
             DragonGlobalAccessor.DragonInputManager = inputManager;
             DragonGlobalAccessor.PlayerProgressManager = Singleton<PlayerProgressManager>.Instance;
+        }
+
+        /// <summary>
+        /// The exploration player in the scene, or null.
+        /// </summary>
+        public ExplorationPlayer GetCurrentExplorationPlayer()
+        {
+            return FindObjectOfType<ExplorationPlayer>();
+        }
+
+        public ExplorationPlayer GetExplorationPlayerOfType(ExplorationCharacterType type)
+        {
+            return Array.Find(FindObjectsOfType<ExplorationPlayer>(), player => player.CharacterType == type);
         }
     }
 }
