@@ -31,6 +31,7 @@ internal static partial class Program
             new FrontendMenuDef { prefab = hud },
             new FrontendMenuDef { prefab = options },
             new FrontendMenuDef { prefab = shop },
+            new FrontendMenuDef { prefab = AstridsShopPrefab() },
         });
         managerObject.SetActive(true);
         MenuManager menus = Singleton<MenuManager>.Instance;
@@ -38,6 +39,7 @@ internal static partial class Program
 
         SpinnerJob(menus);
         GobbersShopJob(menus);
+        AstridsShopJob(menus);
 
         Console.WriteLine("== Gobber's shop with a single tab (the other tab is a debug menu)");
         Object.Destroy(managerObject);

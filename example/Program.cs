@@ -118,6 +118,14 @@ internal static partial class Program
         Frames(1);
     }
 
+    private static void Hold(InputActionTagIndex action, float seconds)
+    {
+        Device.Press((int)action);
+        Seconds(seconds);
+        Device.Release((int)action);
+        Frames(1);
+    }
+
     private static void Tap(InputActionTagIndex action)
     {
         Device.Press((int)action);

@@ -21,10 +21,10 @@ namespace Tests
         private static MenuManager Menus(Stage stage, params FrontendMenu[] prefabs)
         {
             stage.Inactive("Player").AddComponent<ExplorationPlayer>().gameObject.SetActive(true);
-            List<FrontendMenuDef> definitions = new List<FrontendMenuDef> { new FrontendMenuDef { prefab = stage.Inactive("HUD").AddComponent<HUDManager>() } };
-            foreach (FrontendMenu prefab in prefabs)
-                definitions.Add(new FrontendMenuDef { prefab = prefab, debugMenu = prefab.name == "Debug" });
             GameObject root = stage.Inactive("Menus");
+            List<FrontendMenuDef> definitions = new List<FrontendMenuDef> { new FrontendMenuDef { prefab = stage.Inactive("HUD").AddComponent<HUDManager>(), locator = root.transform } };
+            foreach (FrontendMenu prefab in prefabs)
+                definitions.Add(new FrontendMenuDef { prefab = prefab, locator = root.transform });
             Stage.Fill(root.AddComponent<MenuManager>(), "m_menuDefinitions", definitions);
             root.SetActive(true);
             return Singleton<MenuManager>.Instance;
