@@ -30,6 +30,7 @@ internal static partial class Program
         ButtonPrompts();
         DialogueScene();
         Menus();
+        Loot();
     }
 
     private static void Subtitles()

@@ -7,6 +7,9 @@ namespace Sellaren.Dragon
     /// </summary>
     public class DragonGame : Game
     {
+        public delegate void OnPlayerProgressLoadCompleteHandler();
+        public event OnPlayerProgressLoadCompleteHandler OnPlayerProgressLoadComplete;
+
         protected override void Awake()
         {
             base.Awake();
@@ -17,6 +20,24 @@ namespace Sellaren.Dragon
             GlobalAccessor.InputManager = inputManager;
             DragonGlobalAccessor.DragonInputManager = inputManager;
             DragonGlobalAccessor.PlayerProgressManager = Singleton<PlayerProgressManager>.Instance;
+        }
+
+        protected override void Start()
+        {
+            base.Start();
+            LoadProgress();
+        }
+
+        /// <summary>
+        /// Loads the player's progress, and tells when it has loaded.
+        /// </summary>
+        public void LoadProgress()
+        {
+            DragonGlobalAccessor.PlayerProgressManager.Load(() =>
+            {
+                if (OnPlayerProgressLoadComplete != null)
+                    OnPlayerProgressLoadComplete();
+            });
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Sellaren.Dragon
 
         private GenericTimer m_vfxTimer = null;
 
-        private ChestStorage m_chestStorage = null;
+        private ChestStorage m_chestStorage = new ChestStorage();
 
         public LootSystem.PickupType LootType
         {

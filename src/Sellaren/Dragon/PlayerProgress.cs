@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Sellaren.Dragon
@@ -29,6 +30,9 @@ namespace Sellaren.Dragon
 
         [SerializeField]
         private int m_maxItemCount = 99;
+
+        [SerializeField]
+        private List<ChestStorage> m_openedChests = new List<ChestStorage>();
 
         public DragonStage GetCurrentDragonStage()
         {
@@ -97,6 +101,17 @@ namespace Sellaren.Dragon
         public int GetItemCount(ItemType item)
         {
             return m_items[(int)item];
+        }
+
+        public bool CheckChestOpened(ChestStorage chest)
+        {
+            return m_openedChests.Exists(opened => opened.ID == chest.ID && opened.scene == chest.scene);
+        }
+
+        public void SetChestOpened(ChestStorage chest)
+        {
+            if (!CheckChestOpened(chest))
+                m_openedChests.Add(chest);
         }
     }
 }
