@@ -36,7 +36,8 @@ internal static partial class Program
             + ", Stoick (not in the library) " + (DialogueCharacterLibrary.GetDialogueParticipant("Stoick") != null));
         second.gameObject.SetActive(false);
         Console.WriteLine("the duplicate Astrid disabled, Astrid still bound: " + (DialogueCharacterLibrary.GetDialogueParticipant("Astrid") != null));
-        Console.WriteLine("Astrid's name in German: " + TranslateIn("de", () => DialogueCharacterLibrary.GetEntry("Astrid").GetLocalisedCharacterName()));
+        Console.WriteLine("Hiccup's name in German: " + TranslateIn("de", () => DialogueCharacterLibrary.GetEntry("Hiccup").GetLocalisedCharacterName())
+            + " (in \"en\", the Names sheet holds Chinese, as the panels' titles below show)");
 
         GameObject canvas = new GameObject("Canvas");
         GameObject executor = Inactive("Dialogue Executor");

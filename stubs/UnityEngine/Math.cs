@@ -137,16 +137,10 @@ namespace UnityEngine
         {
             return value < min ? min : value > max ? max : value;
         }
-
-        public static float Clamp(float value, float min, float max)
-        {
-            return value < min ? min : value > max ? max : value;
-        }
     }
 
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float time { get; internal set; }
     }
 }

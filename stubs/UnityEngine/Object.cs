@@ -128,7 +128,7 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> m_components = new List<Component>();
-        private bool m_activeSelf = true;
+        internal bool m_activeSelf = true;
 
         public string tag = "Untagged";
 
