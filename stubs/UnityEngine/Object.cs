@@ -89,9 +89,7 @@ namespace UnityEngine
             }
             else if (obj is Component component && !(obj is Transform))
             {
-                if (component.m_enabledCalled)
-                    Engine.Send(component, "OnDisable");
-                component.m_enabledCalled = false;
+                Engine.Disable(component);
                 if (component.m_awoken)
                     Engine.Send(component, "OnDestroy");
                 component.gameObject.m_components.Remove(component);
@@ -291,16 +289,10 @@ namespace UnityEngine
                 m_enabled = value;
                 if (!m_awoken || !gameObject.activeInHierarchy)
                     return;
-                if (value && !m_enabledCalled)
-                {
-                    m_enabledCalled = true;
-                    Engine.Send(this, "OnEnable");
-                }
-                else if (!value && m_enabledCalled)
-                {
-                    m_enabledCalled = false;
-                    Engine.Send(this, "OnDisable");
-                }
+                if (value)
+                    Engine.Enable(this);
+                else
+                    Engine.Disable(this);
             }
         }
 
