@@ -43,6 +43,7 @@ namespace Tests
             faces = ScriptableObject.CreateInstance<DialogueFaceLibrary>();
             Stage.Fill(faces, "m_cameraFOV", 30f, "m_entries", new List<DialogueFaceLibraryEntry>
             {
+                Face("Stoick", null, null),
                 Face("Scribbler", Stage.Child<Animator>(prefabs, "Scribbler").gameObject, "Patch"),
                 Face("Astrid", Stage.Child<Animator>(prefabs, "Astrid").gameObject, null),
                 Face("Patch", patch, null),

@@ -70,7 +70,7 @@ namespace Tests
             DialogueRig.Type(astrid);
             Assert.Equal("IdleNoSkip", DialogueRig.State(astrid));
             Assert.Equal("Leaving already? Come back when your herb pouch is full!", DialogueRig.Text(astrid));
-            Assert.Equal(new List<string> { "StopSound Typing", "PlaySound Typing" }, Posted.FindAll(p => p.EndsWith("Typing")));
+            Assert.Equal(new List<string> { "PlaySound Typing", "StopSound Typing", "PlaySound Typing" }, Posted.FindAll(p => p.EndsWith("Typing")));
 
             stage.Tap(InputActionTagIndex.Confirm);
             Assert.Equal("IdleNoSkip", DialogueRig.State(astrid));
@@ -200,9 +200,10 @@ namespace Tests
         }
 
         [Fact]
-        public void FacesAreLaidOutAimedAndReset()
+        public void FacesSkipAnEntryWithoutAPrefabAndAreLaidOutAimedAndReset()
         {
             using Stage stage = new Stage();
+            // The rig's library begins with Stoick, who has no face prefab.
             DialogueRig rig = new DialogueRig(stage);
             Transform controller = rig.controller.transform;
             Assert.Equal(5f, controller.Find("Astrid").localPosition.x);
@@ -226,14 +227,14 @@ namespace Tests
             rig.controller.InitializePortrait("Patch", PortraitLocation.Right, "Happy");
             Host.SetField(DragonGlobalAccessor.PlayerProgress, "m_dragonStage", DragonStage.Hatchling);
             Assert.Equal(10f, controller.Find("Right").localPosition.x);
-            GameObject patch = rig.faces.Entries[2].Instance;
+            GameObject patch = rig.faces.Entries[3].Instance;
             Assert.Equal("Juvenile", patch.name);
             Assert.True(patch.activeSelf);
             Assert.Equal(3, rig.FaceEmotion("Patch"));
 
             rig.controller.ResetParticipants();
             Assert.False(patch.activeSelf);
-            Assert.False(rig.faces.Entries[1].Instance.activeSelf);
+            Assert.False(rig.faces.Entries[2].Instance.activeSelf);
         }
 
         [Fact]
@@ -297,7 +298,7 @@ namespace Tests
             typer.StartTyping("Wait...{Boom}go, now.", null);
             Stage.Seconds(2f);
             Assert.Equal("Wait...go, now.", text.text);
-            Assert.Equal(new List<string> { "paused Wait...", "resumed", "paused Wait...go,", "resumed", "finished" }, events);
+            Assert.Equal(new List<string> { "resumed", "paused Wait...", "resumed", "paused Wait...go,", "resumed", "finished" }, events);
             Assert.Equal(new List<string> { "PlaySound Boom" }, Posted);
 
             Posted.Clear();

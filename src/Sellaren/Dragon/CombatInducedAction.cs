@@ -73,10 +73,6 @@ namespace Sellaren.Dragon
             CurrentState = BinaryState.Triggered;
         }
 
-        protected virtual void OnValidate()
-        {
-        }
-
         protected void PlayAudio(int eventId)
         {
             Fabric.EventManager.Instance.PostEvent(eventId, Fabric.EventAction.PlaySound, gameObject);

@@ -31,6 +31,10 @@ namespace Sellaren.Dragon
                 SetAnimationValue(Animator.StringToHash(m_stateParameter), value);
         }
 
+        protected virtual void OnValidate()
+        {
+        }
+
         protected void ForceAnimationState(int stateHash)
         {
             m_animator.Play(stateHash);

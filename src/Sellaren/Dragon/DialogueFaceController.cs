@@ -30,6 +30,7 @@ namespace Sellaren.Dragon
 		[SerializeField] private RenderTexture m_secondaryTexture;
 
 		private Dictionary<string, int> m_instances;
+		private List<DialogueFaceLibraryEntry> m_instancedEntries;
 
 		/// <summary>
 		/// Animator integer matches GetEmotionIndexByString; 0 is Normal, which ResetAnimators
@@ -148,6 +149,7 @@ namespace Sellaren.Dragon
 		private void InstantiateObjects()
 		{
 			m_instances = new Dictionary<string, int>();
+			m_instancedEntries = new List<DialogueFaceLibraryEntry>();
 
 			// Counts only entries with a prefab, so positions and camera slots are packed with no
 			// gaps for skipped entries.
@@ -176,8 +178,9 @@ namespace Sellaren.Dragon
 					m_library.Entries[i].Animator = instance.GetComponentInChildren<Animator>();
 					m_library.Entries[i].FaceManager = instance.GetComponentInChildren<FaceManager>();
 
-					// Name and every alias map to the packed count, which is also used as the
-					// index into Entries; an alias repeating a name throws.
+					// Name and every alias map to the packed count, the index into the instanced
+					// entries; an alias repeating a name throws.
+					m_instancedEntries.Add(m_library.Entries[i]);
 					m_instances.Add(m_library.Entries[i].DialogueParticipant, instanceCount);
 
 					for (int j = 0; j < m_library.Entries[i].Aliases.Length; j++)
@@ -194,7 +197,7 @@ namespace Sellaren.Dragon
 		{
 			if (m_instances.ContainsKey(participant))
 			{
-				result = m_library.Entries[m_instances[participant]].Instance.transform.position;
+				result = m_instancedEntries[m_instances[participant]].Instance.transform.position;
 				return true;
 			}
 			else
@@ -253,7 +256,7 @@ namespace Sellaren.Dragon
 
 			if (m_instances.ContainsKey(participant))
 			{
-				entry = m_library.Entries[m_instances[participant]];
+				entry = m_instancedEntries[m_instances[participant]];
 			}
 
 			return entry;

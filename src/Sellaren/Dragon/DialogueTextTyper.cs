@@ -48,6 +48,9 @@ namespace Sellaren.Dragon
             m_paused = false;
             m_punctuationPaused = false;
             m_text.text = string.Empty;
+            // Typing runs from the first letter, as it does after each punctuation pause.
+            if (OnTypingPunctuationResumed != null)
+                OnTypingPunctuationResumed();
         }
 
         /// <summary>
