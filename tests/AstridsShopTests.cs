@@ -97,9 +97,9 @@ namespace Tests
             Stage.Frames(1);
 
             Assert.False(menus.GetMenu(typeof(HUDManager)).gameObject.activeSelf);
-            Assert.Equal("TID_SMALL_VIAL".Localize(LocalizationType.Items), shop.transform.Find("Display").Find("Name").GetComponent<TextMeshProUGUI>().text);
+            Assert.Equal("小型生命药剂", shop.transform.Find("Display").Find("Name").GetComponent<TextMeshProUGUI>().text);
             Assert.Equal(Color.blue, shop.transform.Find("Banner").GetComponent<Image>().color);
-            Assert.Equal("TID_BUY".Localize(LocalizationType.Menu), Text(shop, "CanBuy"));
+            Assert.Equal("交易", Text(shop, "CanBuy"));
             Assert.Equal("3", Text(shop, "H1"));
 
             stage.Press(InputActionTagIndex.Confirm);
@@ -123,7 +123,7 @@ namespace Tests
 
             // Moving on: the beetroot wants herbs the player does not have.
             stage.Tap(InputActionTagIndex.DPadRight);
-            Assert.Equal("TID_INSUFFICENT".Localize(LocalizationType.Menu), Text(shop, "CanBuy"));
+            Assert.Equal("资源不足", Text(shop, "CanBuy"));
             Assert.Equal(Color.red, shop.transform.Find("Banner").GetComponent<Image>().color);
             Assert.Equal(0.5f, shop.transform.Find("Buy").Find("Prompt").GetComponent<TextMeshProUGUI>().color.a);
             Posted.Clear();
@@ -150,7 +150,7 @@ namespace Tests
             Singleton<MenuManager>.Instance.OpenMenu(typeof(AstridsShop));
             Stage.Frames(1);
 
-            Assert.Equal("TID_LIMIT".Localize(LocalizationType.Menu), Text(shop, "CanBuy"));
+            Assert.Equal("物品栏已满", Text(shop, "CanBuy"));
             Assert.False(shop.transform.Find("Buy").gameObject.activeSelf);
             Posted.Clear();
             Hold(stage, 1.1f);
@@ -211,9 +211,17 @@ namespace Tests
             Assert.True(m_progress.CanBuyItem(new[] { 0, 2, 1 }));
             Assert.False(m_progress.CanBuyItem(new[] { 1, 2, 1 }));
             List<string> changes = new List<string>();
-            m_progress.OnResourcesChanged += (type, total, changed) => changes.Add(type + " " + total + " " + changed);
-            m_progress.SpendResources(new[] { 0, 2, 1 });
-            Assert.Equal(new List<string> { "Herb2 0 -2", "Herb3 0 -1" }, changes);
+            PlayerProgress.OnResourcesChangedHandler record = (type, total, changed) => changes.Add(type + " " + total + " " + changed);
+            m_progress.OnResourcesChanged += record;
+            try
+            {
+                m_progress.SpendResources(new[] { 0, 2, 1 });
+                Assert.Equal(new List<string> { "Herb2 0 -2", "Herb3 0 -1" }, changes);
+            }
+            finally
+            {
+                m_progress.OnResourcesChanged -= record;
+            }
         }
     }
 }

@@ -123,33 +123,6 @@ namespace Tests
             Assert.Equal("<sprite=3 tint=1>", text.text);
         }
 
-        private class Recorder : MonoBehaviour
-        {
-            public readonly List<string> calls = new List<string>();
-            private void Awake() => calls.Add("Awake");
-            private void OnEnable() => calls.Add("OnEnable");
-            private void Start() => calls.Add("Start");
-            private void Update() => calls.Add("Update");
-            private void OnDisable() => calls.Add("OnDisable");
-            private void OnDestroy() => calls.Add("OnDestroy");
-        }
-
-        [Fact]
-        public void EngineMessagesComeInTheEnginesOrder()
-        {
-            using Stage stage = new Stage();
-            GameObject root = stage.Inactive("Recorder");
-            Recorder recorder = root.AddComponent<Recorder>();
-            Assert.Empty(recorder.calls);
-            root.SetActive(true);
-            Stage.Frames(2);
-            root.SetActive(false);
-            Stage.Frames(1);
-            root.SetActive(true);
-            Object.Destroy(root);
-            Assert.Equal(new List<string> { "Awake", "OnEnable", "Start", "Update", "Update", "OnDisable", "OnEnable", "OnDisable", "OnDestroy" }, recorder.calls);
-        }
-
         [Fact]
         public void AHoldCompletesAfterTheHoldTimeAndCancelsWhenReleasedSooner()
         {

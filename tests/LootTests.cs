@@ -132,10 +132,18 @@ namespace Tests
         {
             using Stage stage = new Stage();
             List<string> changes = new List<string>();
-            m_progress.OnResourcesChanged += (type, total, changed) => changes.Add(type + " " + total);
-            Prop<LootDestructible>(stage, null, 0f, "m_overrideLibrary", Library(LootSystem.LootItem.Herb3, 2)).Trigger(null);
-            Prop<LootDestructible>(stage, null, 0f).Trigger(null);
-            Assert.Equal(new List<string> { "Herb3 2", "Herb1 1" }, changes);
+            PlayerProgress.OnResourcesChangedHandler record = (type, total, changed) => changes.Add(type + " " + total);
+            m_progress.OnResourcesChanged += record;
+            try
+            {
+                Prop<LootDestructible>(stage, null, 0f, "m_overrideLibrary", Library(LootSystem.LootItem.Herb3, 2)).Trigger(null);
+                Prop<LootDestructible>(stage, null, 0f).Trigger(null);
+                Assert.Equal(new List<string> { "Herb3 2", "Herb1 1" }, changes);
+            }
+            finally
+            {
+                m_progress.OnResourcesChanged -= record;
+            }
         }
 
         [Fact]
@@ -199,10 +207,11 @@ namespace Tests
             Host.SetField(m_progress, "m_maxItemCount", 0);
             CountingTrigger equipped = stage.Inactive("Equipped").AddComponent<CountingTrigger>();
             CountingTrigger declined = stage.Inactive("Declined").AddComponent<CountingTrigger>();
-            LootPackage package = Package(LootSystem.PickupType.Special, Library(LootSystem.LootItem.Yaknog, 1));
-            package.AssignEvents(new List<TimedEvent.TimedTrigger> { new TimedEvent.TimedTrigger { trigger = equipped } },
-                new List<TimedEvent.TimedTrigger> { new TimedEvent.TimedTrigger { trigger = declined } });
-            Singleton<LootSystem>.Instance.ProcessLootSequence(package, stage.Inactive("Track").transform);
+            LootChest chest = Chest(stage, "chest_c", Package(LootSystem.PickupType.Special, Library(LootSystem.LootItem.Yaknog, 1)), false,
+                "m_onEquippedEvents", new List<TimedEvent.TimedTrigger> { new TimedEvent.TimedTrigger { trigger = equipped } },
+                "m_onDeclinedEvents", new List<TimedEvent.TimedTrigger> { new TimedEvent.TimedTrigger { trigger = declined } });
+            Stage.Frames(1);
+            Player(stage, ExplorationCharacterType.Lance).Interact(chest);
             Stage.Frames(1);
             Host.SetField(m_progress, "m_maxItemCount", 99);
             Assert.Equal(0, equipped.count);

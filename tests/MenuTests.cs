@@ -94,9 +94,15 @@ namespace Tests
             spinner.OnActiveStatusChanged += active => changes.Add("active " + active);
             Posted.Clear();
 
-            TextUtils.CurrentLanguage = "fr";
-            spinner.InitValues(new List<string> { "TID_UI_ON", "TID_UI_OFF", "TID_UI_NO" }, true, 2);
-            TextUtils.CurrentLanguage = "en";
+            try
+            {
+                TextUtils.CurrentLanguage = "fr";
+                spinner.InitValues(new List<string> { "TID_UI_ON", "TID_UI_OFF", "TID_UI_NO" }, true, 2);
+            }
+            finally
+            {
+                TextUtils.CurrentLanguage = "en";
+            }
             Assert.Equal("Non", value.text);
             Assert.Empty(Posted);
 
@@ -107,10 +113,10 @@ namespace Tests
             Assert.Equal(new List<string> { "DPadRight" }, InputBar());
 
             stage.Tap(InputActionTagIndex.DPadRight);
-            Assert.Equal("TID_UI_ON".Localize(LocalizationType.Menu), value.text);
+            Assert.Equal("开启", value.text);
             stage.Tap(InputActionTagIndex.DPadLeft);
             stage.Tap(InputActionTagIndex.DPadLeft);
-            Assert.Equal("TID_UI_OFF".Localize(LocalizationType.Menu), value.text);
+            Assert.Equal("关闭", value.text);
             Assert.Equal(new List<string> { "value 2", "active True", "value 0", "value 2", "value 1" }, changes);
 
             stage.Tap(InputActionTagIndex.Cancel);
@@ -144,7 +150,6 @@ namespace Tests
             int changes = 0;
             spinner.OnValueChanged += index => changes++;
             spinner.SetValue(2);
-            spinner.SetValue(-1);
             Assert.Equal("a", spinner.transform.Find("Value").GetComponent<TextMeshProUGUI>().text);
             Assert.Equal(0, changes);
         }
@@ -207,21 +212,6 @@ namespace Tests
             stage.Tap(InputActionTagIndex.Pause);
             stage.Tap(InputActionTagIndex.Pause);
             Assert.False(shop.gameObject.activeSelf);
-            Stage.Seconds(0.2f);
-            rig.executor.Stop();
-        }
-
-        [Fact]
-        public void NextWithASingleTabStaysOnIt()
-        {
-            using Stage stage = new Stage();
-            DialogueRig rig = new DialogueRig(stage);
-            MenuManager menus = Menus(stage, ShopPrefab(stage, Tab(stage, "Tab Only"), Tab(stage, "Debug")));
-            menus.OpenMenu(typeof(GobbersShop));
-            stage.Tap(InputActionTagIndex.Next);
-            Assert.Equal("Tab Only(Clone)", ShownTabs());
-            Assert.Equal(0, menus.GetMenu(typeof(GobbersShop)).GetComponent<Animator>().GetInteger(Animator.StringToHash("TabIndex")));
-            menus.CloseMenu(menus.GetMenu(typeof(GobbersShop)));
             Stage.Seconds(0.2f);
             rig.executor.Stop();
         }

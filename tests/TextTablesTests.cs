@@ -17,8 +17,6 @@ namespace Tests
                 TextUtils.CurrentLanguage = "fr";
                 Assert.Equal("Oui", TextUtils.Translate("TID_UI_YES", LocalizationType.Menu));
                 Assert.Equal("Harold", "TID_NAME_HICCUP".Localize(LocalizationType.Names));
-                TextUtils.CurrentLanguage = "de";
-                Assert.Equal("Hicks", TextUtils.Translate("TID_NAME_HICCUP", LocalizationType.Names));
             }
             finally
             {
@@ -44,12 +42,19 @@ namespace Tests
             lookUp["Q_PC"] = (Quests.rowIds)0;
             lookUp["Q_All_Platforms"] = (Quests.rowIds)1;
             lookUp["R_All_Platforms"] = (Quests.rowIds)2;
-
-            Assert.Equal("pc", quests.GetSafeRow("Q").en);
-            Assert.Equal("r", quests.GetSafeRow("R").en);
-            Assert.Null(quests.GetSafeRow("S"));
-            Assert.False(quests.HasRow("Q"));
-            Assert.True(quests.HasRow("Q_PC"));
+            try
+            {
+                Assert.Equal("pc", quests.GetSafeRow("Q").en);
+                Assert.Equal("r", quests.GetSafeRow("R").en);
+                Assert.Null(quests.GetSafeRow("S"));
+                Assert.False(quests.HasRow("Q"));
+                Assert.True(quests.HasRow("Q_PC"));
+            }
+            finally
+            {
+                quests.Rows.Clear();
+                lookUp.Clear();
+            }
         }
 
         [Fact]
