@@ -56,7 +56,7 @@ internal static partial class Program
         Console.WriteLine("next with one tab: tab index " + single.GetComponent<Animator>().GetInteger(s_tabIndex) + ", forge shown " + single.transform.Find("Tabs").Find("Forge(Clone)").gameObject.activeSelf);
         Tap(InputActionTagIndex.Cancel);
         Seconds(0.2f);
-        Array.ForEach(Object.FindObjectsOfType<DialogueUI>(), p => p.gameObject.SendMessage("HandleAnimationEvent", "Displayed"));
+        Array.Find(Object.FindObjectsOfType<DialogueUI>(), p => p.currentState.ToString() == "AnimateIn").gameObject.SendMessage("HandleAnimationEvent", "Displayed");
         Singleton<DialogueExecutor>.Instance.Stop();
         gobber.gameObject.SetActive(false);
         TextUtils.CurrentLanguage = "en";

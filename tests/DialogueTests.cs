@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Google2u;
 using Sellaren;
 using Sellaren.Dragon;
@@ -26,6 +27,20 @@ namespace Tests
         public void CharactersBindTheFirstListedParticipantWhileEnabled()
         {
             using Stage stage = new Stage();
+            // Before anything has registered, nothing is registered.
+            DialogueCharacterLibrary library = Resources.Load<DialogueCharacterLibrary>("Dialogue Character Library");
+            FieldInfo bindings = typeof(DialogueCharacterLibrary).GetField("m_characterBindings", BindingFlags.NonPublic | BindingFlags.Instance);
+            object registered = bindings.GetValue(library);
+            try
+            {
+                bindings.SetValue(library, null);
+                Assert.False(DialogueCharacterLibrary.VerifyRegistered("Gobber"));
+            }
+            finally
+            {
+                bindings.SetValue(library, registered);
+            }
+
             DialogueParticipant first = DialogueRig.Character(stage, "Gobber", Vector3.zero);
             DialogueParticipant duplicate = DialogueRig.Character(stage, "Gobber", Vector3.right);
             DialogueRig.Character(stage, "Stoick", Vector3.zero);
@@ -87,8 +102,12 @@ namespace Tests
             Assert.Equal(0f, scribbler.transform.Find("Text").transform.localPosition.x);
             Assert.Equal(8, rig.FaceEmotion("Scribbler"));
 
+            // Astrid's panel reports her own line hidden, not Scribbler's that came in meanwhile.
+            DialogueNode hidden = null;
+            astrid.OnDialogueHidden += node => hidden = node;
             astrid.gameObject.SendMessage("HandleAnimationEvent", "Hidden");
             Assert.Equal("IdleInvisible", DialogueRig.State(astrid));
+            Assert.Equal("Astrid", hidden.Participant);
         }
 
         [Fact]
@@ -183,11 +202,15 @@ namespace Tests
             DialogueRig rig = new DialogueRig(stage);
             int stopped = 0;
             rig.executor.OnDialogueStopped += () => stopped++;
+            // A scene without a face controller.
+            rig.executor.RegisterFaceController(null);
             rig.Start(stage, "Astrid_Shop_Close");
             DialogueUI astrid = DialogueRig.PanelOf("Astrid");
 
+            Posted.Clear();
             rig.Start(stage, "Gobber_Shop_Close");
             Assert.Equal(1, stopped);
+            Assert.Contains("StopSound Typing", Posted);
             Assert.False(astrid);
             Assert.Null(DialogueRig.PanelOf("Astrid"));
             Assert.Equal("AnimateIn", DialogueRig.State(DialogueRig.PanelOf("Gobber")));

@@ -87,6 +87,20 @@ namespace Tests
             root.SetActive(true);
             Assert.True(right.isPlaying);
             Assert.Empty(posted);
+
+            // The editor fills unassigned arms, their audio and the animator from the door's children.
+            GameObject bare = stage.Inactive("Bare Door");
+            Animator bareAnimator = bare.AddComponent<Animator>();
+            ParticleSystem bareLeft = Stage.Child<ParticleSystem>(bare, "Left Arm");
+            GameObject bareAudio = Stage.Child<Transform>(bareLeft.gameObject, "Audio").gameObject;
+            Stage.Child<Transform>(Stage.Child<ParticleSystem>(bare, "Right Arm").gameObject, "Audio");
+            BossDoor bareDoor = bare.AddComponent<BossDoor>();
+            bare.SendMessage("OnValidate");
+            bare.SetActive(true);
+            bareDoor.SetState(BossDoor.DoorState.Left, true);
+            Assert.True(bareLeft.isPlaying);
+            Assert.True(bareAudio.activeSelf);
+            Assert.True(bareAnimator.GetBool(Animator.StringToHash("Shudder")));
         }
 
         [Fact]

@@ -146,6 +146,12 @@ namespace Tests
             stage.Tap(InputActionTagIndex.Pause);
             stage.Tap(InputActionTagIndex.Pause);
             Assert.False(spinner.IsActive());
+            // An inactive spinner leaves the menu's bar alone.
+            Device.Use(ControllerType.Joystick);
+            Stage.Frames(1);
+            Device.Use(ControllerType.Keyboard);
+            Stage.Frames(1);
+            Assert.Equal(new List<string> { "Cancel" }, InputBar());
 
             int changes = 0;
             spinner.OnValueChanged += index => changes++;

@@ -79,8 +79,11 @@ namespace Sellaren
 
 		private void UpdateInputBarDisplay()
 		{
-			// Keyboard shows this spinner's own input bar actions. Any other controller gets the
-			// menu manager's default bar.
+			// Only an active spinner sets the bar: keyboard shows this spinner's own input bar
+			// actions. Any other controller gets the menu manager's default bar.
+			if (!m_active)
+				return;
+
 			if (GlobalAccessor.InputManager.currentControllerType == ControllerType.Keyboard)
 			{
 				Singleton<InputBar>.Instance.ClearButtons();

@@ -84,12 +84,12 @@ namespace Sellaren.Dragon
                 m_doorHalfOpenMusicEventID = Fabric.EventManager.GetIDFromEventName(m_doorHalfOpenMusicID);
             }
 
-            // Only reached when the field is null, so calling GetComponent on it throws here.
+            // An unassigned arm is taken from the door's child of that name.
             if (m_leftArm == null)
-                m_leftArm = m_leftArm.GetComponent<ParticleSystem>();
+                m_leftArm = transform.Find("Left Arm").GetComponent<ParticleSystem>();
 
             if (m_rightArm == null)
-                m_rightArm = m_rightArm.GetComponent<ParticleSystem>();
+                m_rightArm = transform.Find("Right Arm").GetComponent<ParticleSystem>();
 
             if (m_leftArmAudio == null)
                 m_leftArmAudio = m_leftArm.transform.Find("Audio").gameObject;

@@ -109,12 +109,12 @@ namespace Sellaren.Dragon
         }
 
 		/// <summary>
-		/// Throws if nothing has registered yet, because the bindings dictionary is created on
+		/// False if nothing has registered yet, because the bindings dictionary is created on
 		/// first register or unregister.
 		/// </summary>
 		public static bool VerifyRegistered(string participant)
         {
-			return Instance.m_characterBindings.ContainsKey(participant);
+			return Instance.m_characterBindings != null && Instance.m_characterBindings.ContainsKey(participant);
 		}
 
 		/// <summary>

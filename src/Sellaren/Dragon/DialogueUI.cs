@@ -353,7 +353,10 @@ namespace Sellaren.Dragon
 		{
 			// Resetting face animators first returns every active face to emotion 0 before the
 			// panel leaves.
-			m_executor.Controller.ResetAnimators();
+			if (m_executor.Controller != null)
+			{
+				m_executor.Controller.ResetAnimators();
+			}
 
 			StopSfx(m_audioTextTypingSfxID);
 			currentState = States.AnimateOut;
@@ -443,14 +446,13 @@ namespace Sellaren.Dragon
 		#region EXTERNALS
 		private void OnShouldShowDialogue(DialogueNode node)
 		{
-			m_currentNode = node;
-
-			// Every panel hears every node; only the one matching the node's participant shows it,
-			// but all record it as current.
+			// Every panel hears every node; only the one matching the node's participant records
+			// it as current and shows it.
 			bool shouldShow = m_participantType == node.Participant;
 
 			if (shouldShow)
 			{
+				m_currentNode = node;
 				Show(GetPortraitLocation(node));
 			}
 		}
@@ -648,8 +650,8 @@ namespace Sellaren.Dragon
 
 		#region State IdleInvisible
 		/// <summary>
-		/// Raised on every entry, including a non-visual node's timer ending, with whichever node
-		/// came last.
+		/// Raised on every entry, including a non-visual node's timer ending, with whichever of this
+		/// panel's nodes came last.
 		/// </summary>
 		protected void IdleInvisible_EnterState()
 		{

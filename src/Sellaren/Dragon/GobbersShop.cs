@@ -47,7 +47,7 @@ namespace Sellaren.Dragon
 
         protected override void Awake()
         {
-            base.Start();
+            base.Awake();
             m_inputManager = GlobalAccessor.InputManager;
         }
         
