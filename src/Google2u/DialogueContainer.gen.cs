@@ -276,8 +276,7 @@ namespace Google2u
 					stringReturn = es_419.ToString();
 					break;
 				case 21:
-					// List<int>.ToString() returns the type name, not the link values.
-					stringReturn = Option_Links.ToString();
+					stringReturn = string.Join("|", Option_Links);
 					break;
 			}
 			return stringReturn;
@@ -356,7 +355,7 @@ namespace Google2u
 					stringReturn = es_419.ToString();
 					break;
 				case "Option_Links":
-					stringReturn = Option_Links.ToString();
+					stringReturn = string.Join("|", Option_Links);
 					break;
 			}
 			return stringReturn;
@@ -390,7 +389,7 @@ namespace Google2u
 			stringReturn += "{" + "pt : " + pt.ToString() + "} ";
 			stringReturn += "{" + "es : " + es.ToString() + "} ";
 			stringReturn += "{" + "es_419 : " + es_419.ToString() + "} ";
-			stringReturn += "{" + "Option_Links : " + Option_Links.ToString() + "} ";
+			stringReturn += "{" + "Option_Links : " + string.Join("|", Option_Links) + "} ";
 			return stringReturn;
 		}
 

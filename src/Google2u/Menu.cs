@@ -553,7 +553,7 @@ namespace Google2u
             Rows.Add(new MenuRow(
                         /* TID                      */       "TID_CONTROLS_SCREEN_AIR_RIGHT_BUTTON", /* ChineseT */ "_EMPTY_", /* FrenchT */ "_EMPTY_", /* GermanT */ "_EMPTY_", /* ItalianT */ "_EMPTY_", /* Portuguese_PortugalT */ "_EMPTY_", /* Spanish_SpainT */ "_EMPTY_", /* Spanish_MexicoT */ "_EMPTY_"));
             Rows.Add(new MenuRow(
-                        /* TID                      */       "TID_CONTROLS_SCREEN_AIR_LEFT_BUMPER", /* ChineseT */ "左翻滚", /* FrenchT */ "Rouler vers la droite", /* GermanT */ "Nach links rollen", /* ItalianT */ "Ruota verso sinistra", /* Portuguese_PortugalT */ "Role para a esquerda", /* Spanish_SpainT */ "Rotar a la izquierda", /* Spanish_MexicoT */ "Girar hacia la izq."));
+                        /* TID                      */       "TID_CONTROLS_SCREEN_AIR_LEFT_BUMPER", /* ChineseT */ "左翻滚", /* FrenchT */ "Rouler vers la gauche", /* GermanT */ "Nach links rollen", /* ItalianT */ "Ruota verso sinistra", /* Portuguese_PortugalT */ "Role para a esquerda", /* Spanish_SpainT */ "Rotar a la izquierda", /* Spanish_MexicoT */ "Girar hacia la izq."));
             Rows.Add(new MenuRow(
                         /* TID                      */       "TID_CONTROLS_SCREEN_AIR_LEFT_TRIGGER", /* ChineseT */ "空中制动", /* FrenchT */ "Aérofrein", /* GermanT */ "Luftbremse", /* ItalianT */ "Aerofreno", /* Portuguese_PortugalT */ "Freio de Ar", /* Spanish_SpainT */ "Frenar en el aire", /* Spanish_MexicoT */ "Freno aéreo"));
             Rows.Add(new MenuRow(
@@ -626,9 +626,9 @@ namespace Google2u
             // and so do the mail navigation rows below. That space is part of the stored value and
             // is included in the measured width of the label.
             Rows.Add(new MenuRow(
-                        /* TID                      */       "TID_UI_MAP_ZOOMIN", /* ChineseT */ "缩小", /* FrenchT */ " Zoomer", /* GermanT */ " Hereinzoomen", /* ItalianT */ " Ingrandisci", /* Portuguese_PortugalT */ "Mais Zoom", /* Spanish_SpainT */ "Acercar", /* Spanish_MexicoT */ "Acercar"));
+                        /* TID                      */       "TID_UI_MAP_ZOOMIN", /* ChineseT */ "放大", /* FrenchT */ " Zoomer", /* GermanT */ " Hereinzoomen", /* ItalianT */ " Ingrandisci", /* Portuguese_PortugalT */ "Mais Zoom", /* Spanish_SpainT */ "Acercar", /* Spanish_MexicoT */ "Acercar"));
             Rows.Add(new MenuRow(
-                        /* TID                      */       "TID_UI_MAP_ZOOMOUT", /* ChineseT */ "放大", /* FrenchT */ " Dézoomer", /* GermanT */ " Herauszoomen", /* ItalianT */ " Riduci", /* Portuguese_PortugalT */ "Menos Zoom", /* Spanish_SpainT */ "Alejar", /* Spanish_MexicoT */ "Alejar"));
+                        /* TID                      */       "TID_UI_MAP_ZOOMOUT", /* ChineseT */ "缩小", /* FrenchT */ " Dézoomer", /* GermanT */ " Herauszoomen", /* ItalianT */ " Riduci", /* Portuguese_PortugalT */ "Menos Zoom", /* Spanish_SpainT */ "Alejar", /* Spanish_MexicoT */ "Alejar"));
             Rows.Add(new MenuRow(
                         /* TID                      */       "TID_UI_MAP_MOVE", /* ChineseT */ "移动", /* FrenchT */ "Se déplacer", /* GermanT */ "Bewegen", /* ItalianT */ "Muoviti", /* Portuguese_PortugalT */ "Mover", /* Spanish_SpainT */ "Mover", /* Spanish_MexicoT */ "Moverse"));
             Rows.Add(new MenuRow(

@@ -352,6 +352,8 @@ namespace Sellaren.Dragon
         {
             (Singleton<MenuManager>.Instance.GetMenu(typeof(HUDManager)) as HUDManager).ShowMenu();
             GlobalAccessor.Game.OnGameResumed -= OnGameResumed;
+            // Drops a pending hold and unlocks the item's navigation, as releasing the button would.
+            CancelBuyItem(22);
 
             base.OnClosingMenu();
 

@@ -274,13 +274,13 @@ namespace Sellaren.Dragon
 		{
 			int type = GetEmotionIndexByString(emotion);
 
-			// "Suppressed" gives -1 and leaves both the animator and the active list untouched.
+			// Names are appended on every emote, "Suppressed" too, so the list can hold repeats
+			// until ResetParticipants clears it.
+			m_activeParticipants.Add(participant.DialogueParticipant);
+
+			// "Suppressed" gives -1 and leaves the animator untouched.
 			if (type >= 0)
 			{
-				// Names are appended on every emote, so the list can hold repeats until
-				// ResetParticipants clears it.
-				m_activeParticipants.Add(participant.DialogueParticipant);
-
 				participant.Animator.SetInteger(m_animEmoteTypeID, GetEmotionIndexByString(emotion));
 			}
 		}
