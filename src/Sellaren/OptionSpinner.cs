@@ -72,7 +72,7 @@ namespace Sellaren
 			UpdateInputBarDisplay();
 		}
 
-		private void ForceClose(bool n)
+		private void ForceClose(bool changePauseMenu)
 		{
 			Deactivate();
 		}
@@ -89,7 +89,7 @@ namespace Sellaren
 				Singleton<InputBar>.Instance.ClearButtons();
 				for (int i = 0; i < m_actionDefinitions.Count; ++i)
 				{
-					MenuActionDef menuActionDef = (MenuActionDef)m_actionDefinitions[i];
+					MenuActionDef menuActionDef = m_actionDefinitions[i];
 					if (menuActionDef.showOnInputBar)
 					{
 						Singleton<InputBar>.Instance.AddButton(menuActionDef);
