@@ -198,7 +198,7 @@ namespace Sellaren.Dragon
                 }
 
                 // BuyItem or CancelBuyItem is registered only when the hold registration succeeds.
-                if (DragonGlobalAccessor.DragonInputManager.RegisterForButtonHold(22))
+                if (DragonGlobalAccessor.DragonInputManager.RegisterForButtonHold((int)InputActionTagIndex.Confirm))
                 {
                     DragonGlobalAccessor.DragonInputManager.RegisterForDelegates(new DragonInputManager.OnButtonPressHoldCompleteHandler(BuyItem), new DragonInputManager.OnButtonPressHoldCanceledHandler(CancelBuyItem));
                     Debug.Log("Astrid shop buy button held.");
@@ -307,7 +307,7 @@ namespace Sellaren.Dragon
         {
             // Shifts by 5 and clamps to 0..8. Loot value 5 maps to 0 and 13 maps to 8. Values
             // below 5 all map to 0, and values above 13 all map to 8.
-            return (ItemType)Mathf.Clamp((int)lootItem - 5, 0, 8);
+            return (ItemType)Mathf.Clamp((int)lootItem - (int)LootSystem.LootItem.SmallVial, 0, (int)ItemType.StormcutterAirstrike);
         }
 
         protected override void OnMenuOpen(bool justOpened)
@@ -353,7 +353,7 @@ namespace Sellaren.Dragon
             (Singleton<MenuManager>.Instance.GetMenu(typeof(HUDManager)) as HUDManager).ShowMenu();
             GlobalAccessor.Game.OnGameResumed -= OnGameResumed;
             // Drops a pending hold and unlocks the item's navigation, as releasing the button would.
-            CancelBuyItem(22);
+            CancelBuyItem((int)InputActionTagIndex.Confirm);
 
             base.OnClosingMenu();
 
