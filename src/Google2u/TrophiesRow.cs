@@ -212,7 +212,7 @@ namespace Google2u {
 				{
 					// Throws KeyNotFoundException for an unknown key; call HasRow first or use
 					// GetSafeRow.
-					return Rows[(int)m_lookUpTable[in_RowString]] as IGoogle2uRow;
+					return Rows[(int)m_lookUpTable[in_RowString]];
 				}
 
 				public IGoogle2uRow GetGenRow(rowIds in_RowID)
@@ -221,7 +221,7 @@ namespace Google2u {
 					try{
 						// The enum value is used directly as a list index, so Rows must be added
 						// in rowIds order.
-						__row = Rows[(int)in_RowID] as IGoogle2uRow;
+						__row = Rows[(int)in_RowID];
 					}
 					catch(KeyNotFoundException ex)
 					{

@@ -209,13 +209,13 @@ namespace Sellaren.Dragon
 
 		private Vector3 GetCharacterPositionByIndex(int index, int count)
 		{
-			return Vector3.right * (float)count * SPACING + m_library.Entries[index].Position;
+			return Vector3.right * count * SPACING + m_library.Entries[index].Position;
 		}
 
 		private Vector3 GetCameraPositionByIndex(int index)
 		{
 			// Cameras move to the same 5-unit slots the faces occupy, so index 2 looks at x = 10.
-			return Vector3.right * SPACING * (float)index;
+			return Vector3.right * SPACING * index;
 		}
 
 		private void SetCameraFocusByParticipantID(PortraitLocation camera, string participant)
