@@ -7,7 +7,7 @@ namespace Google2u
     [Serializable]
     public class TerrorMailsRow : IGoogle2uRow
     {
-        public String ut;
+        public String id;
         public String en;
         public String fr;
         public String de;
@@ -19,9 +19,9 @@ namespace Google2u
         /// <summary>
         /// Arguments follow the field order, with the key first and then the seven languages.
         /// </summary>
-        public TerrorMailsRow(String _ut, String _en, String _fr, String _de, String _it, String _pt, String _es, String _es_419)
+        public TerrorMailsRow(String _id, String _en, String _fr, String _de, String _it, String _pt, String _es, String _es_419)
         {
-            ut = _ut;
+            id = _id;
             en = _en;
             fr = _fr;
             de = _de;
@@ -33,7 +33,7 @@ namespace Google2u
 
 
         /// <summary>
-        /// Counts only the seven language columns; the key field ut is excluded, so valid indexes
+        /// Counts only the seven language columns; the key field id is excluded, so valid indexes
         /// run 0 to 6.
         /// </summary>
         public int Length
@@ -92,7 +92,7 @@ namespace Google2u
             String rStrData = string.Empty;
             
             // Matching is exact and case-sensitive, so "EN" or "es-419" fall through to the empty
-            // string; ut cannot be read through this method.
+            // string; id cannot be read through this method.
             switch (colID)
             {
 				case("en"): 
@@ -123,7 +123,7 @@ namespace Google2u
         public override String ToString()
         {
             // The output lists the languages in index order, each as "{code : text} " with a
-            // trailing space, and leaves out ut.
+            // trailing space, and leaves out id.
             String rAllData = string.Empty;
  			rAllData += "{en : " + en.ToString() +"} "; 
  			rAllData += "{fr : " + fr.ToString() +"} "; 
